@@ -13,6 +13,11 @@ namespace StoredProcedureVS.Tests
     /// </summary>
     public abstract class FreshDatabase
     {
+        /// <summary>
+        /// The day that the procedures store as now, in the YYYY-MM-DD form of their text dates.
+        /// </summary>
+        protected static readonly string Today = DateTime.Now.ToString("yyyy-MM-dd");
+
         protected FreshDatabase()
         {
             File.Delete("DB116w.db");

@@ -7,8 +7,6 @@ namespace StoredProcedureVS.Tests
 {
     public class NewsPagesProductsSearchTests : FreshDatabase
     {
-        private static readonly string Today = DateTime.Now.ToString("yyyy-MM-dd");
-
         [Fact]
         public void News_InsertUpdateAndSelectWithCategoryTitle()
         {

@@ -54,7 +54,6 @@ namespace StoredProcedureVS.Tests
         [Fact]
         public void Basket_SumsLinesUpdatesAndDeletesOnlyTheUsersRows()
         {
-            var today = DateTime.Now.ToString("yyyy-MM-dd");
             using (var db = new DB116wEntities())
             {
                 db.Product_Action(null, "Pen", null, null, 10m, 100, 0, null, 1);
@@ -66,17 +65,17 @@ namespace StoredProcedureVS.Tests
 
                 Func<string, string[]> lines = user => db.Sabad_select(user)
                     .Select(l => string.Join("|", l.idrow, l.username, l.SumcountSa, l.IDpr, l.titlePr, l.priceSa, l.DateSa)).ToArray();
-                Assert.Equal(new[] { "1|ali|5|1|Pen|10|" + today, "2|ali|1|2|Book|40|" + today }, lines("ali"));
+                Assert.Equal(new[] { "1|ali|5|1|Pen|10|" + Today, "2|ali|1|2|Book|40|" + Today }, lines("ali"));
 
                 Assert.Equal(3, db.Sabad_Action(3, 2, "ali", 4, 35m).Single());
-                Assert.Equal(new[] { "1|ali|5|1|Pen|10|" + today, "2|ali|4|2|Book|35|" + today }, lines("ali"));
+                Assert.Equal(new[] { "1|ali|5|1|Pen|10|" + Today, "2|ali|4|2|Book|35|" + Today }, lines("ali"));
 
                 Assert.Equal(0, db.Sabad_Delete("ali", 4));
                 Assert.Equal(1, db.Sabad_Delete("ali", 1));
-                Assert.Equal(new[] { "1|ali|3|1|Pen|10|" + today, "2|ali|4|2|Book|35|" + today }, lines("ali"));
-                Assert.Equal(1, db.Sabad_Delete1("ali", 1, today));
-                Assert.Equal(new[] { "1|ali|4|2|Book|35|" + today }, lines("ali"));
-                Assert.Equal(new[] { "1|sara|5|1|Pen|10|" + today }, lines("sara"));
+                Assert.Equal(new[] { "1|ali|3|1|Pen|10|" + Today, "2|ali|4|2|Book|35|" + Today }, lines("ali"));
+                Assert.Equal(1, db.Sabad_Delete1("ali", 1, Today));
+                Assert.Equal(new[] { "1|ali|4|2|Book|35|" + Today }, lines("ali"));
+                Assert.Equal(new[] { "1|sara|5|1|Pen|10|" + Today }, lines("sara"));
             }
         }
     }
